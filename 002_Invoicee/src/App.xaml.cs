@@ -1,0 +1,37 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using Invoicee;
+using Xamarin.Essentials;
+
+namespace Invoicee
+{
+    public partial class App : Application
+    {
+    public App ()
+    {
+        InitializeComponent();
+
+
+        // Runs after InitializeComponent so the saved strings replace the XAML colours;
+        // DynamicResource styles pick them up. Stored values are strings, not Color objects;
+        // BackgroundColor defaults to #cccccc, unlike XAML.
+        Application.Current.Resources["BackgroundColor"] = Preferences.Get("BackgroundColor", "#cccccc");
+        Application.Current.Resources["TextColor"] = Preferences.Get("TextColor", "#000066");
+        Application.Current.Resources["ScreenBG"] = Preferences.Get("ScreenBG", "#ededea");
+
+        MainPage = new NavigationPage(new Invoicee.Webvieww());
+    }
+
+        protected override void OnStart ()
+        {
+        }
+
+        protected override void OnSleep ()
+        {
+        }
+
+        protected override void OnResume ()
+        {
+        }
+    }
+}
