@@ -13,9 +13,8 @@ namespace Invoicee
 
 
         // Runs after InitializeComponent so the saved strings replace the XAML colours;
-        // DynamicResource styles pick them up. Stored values are strings, not Color objects;
-        // BackgroundColor defaults to #cccccc, unlike XAML.
-        Application.Current.Resources["BackgroundColor"] = Preferences.Get("BackgroundColor", "#cccccc");
+        // DynamicResource styles pick them up. Stored values are strings, not Color objects.
+        Application.Current.Resources["BackgroundColor"] = Preferences.Get("BackgroundColor", "#22bcff");
         Application.Current.Resources["TextColor"] = Preferences.Get("TextColor", "#000066");
         Application.Current.Resources["ScreenBG"] = Preferences.Get("ScreenBG", "#ededea");
 
