@@ -1,6 +1,5 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using Invoicee;
 using Xamarin.Essentials;
 
 namespace Invoicee
@@ -18,7 +17,7 @@ namespace Invoicee
         Application.Current.Resources["TextColor"] = Preferences.Get("TextColor", "#000066");
         Application.Current.Resources["ScreenBG"] = Preferences.Get("ScreenBG", "#ededea");
 
-        MainPage = new NavigationPage(new Invoicee.Webvieww());
+        MainPage = new NavigationPage(new Webvieww());
     }
 
         protected override void OnStart ()
